@@ -1,4 +1,4 @@
-// Stand-in for the Small Basic library, which no package registry serves.
+// Stand-in for the Small Basic library.
 namespace Microsoft.SmallBasic.Library
 {
     public struct Primitive
@@ -41,7 +41,9 @@ namespace Microsoft.SmallBasic.Library
     }
     public static class Shapes
     {
-        public static void AddRectangle(double width, double height) { }
+        public static void AddRectangle(double width, double height)
+        {
+        }
     }
     public static class Sound
     {
@@ -54,8 +56,12 @@ namespace Microsoft.SmallBasic.Library
     {
         public static class SmallBasicApplication
         {
-            public static void BeginProgram() { }
-            public static void EndProgram() { }
+            public static void BeginProgram()
+            {
+            }
+            public static void EndProgram()
+            {
+            }
         }
     }
 }
